@@ -156,6 +156,8 @@ namespace StudyGuide
             clsQuestions = null;
             if (blnCloseApp)
             {
+                // Cleared first: under Mono, Application.Exit() raises FormClosing again.
+                blnCloseApp = false;
                 //This will close all open forms and exit the application
                 Application.Exit();
             }
