@@ -25,7 +25,7 @@ namespace StudyGuide
 
         /// <summary>
         /// A question is right when the stored choice equals its correct answer; an unanswered one
-        /// is wrong. Each wrong one is followed by its explanation.
+        /// has no choice and so is wrong. Each wrong one is followed by its explanation.
         /// </summary>
         private void frmScoring_Load(object sender, EventArgs e)
         {
@@ -52,7 +52,7 @@ namespace StudyGuide
                 flowLayoutPanel1.Controls.Add(lblMessage);
                 flowLayoutPanel1.SetFlowBreak(lblMessage, true);
 
-                if (clsQuestions.eq[i].strUserChoice != null && clsQuestions.eq[i].strUserChoice == clsQuestions.eq[i].strCorrect)
+                if (clsQuestions.eq[i].strUserChoice == clsQuestions.eq[i].strCorrect)
                 {
                     lblMessage.Text = "Correct";
                     lblMessage.ForeColor = Color.Green;
