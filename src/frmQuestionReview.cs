@@ -38,7 +38,7 @@ namespace StudyGuide
         /// Space-separated zero-based indexes into eq, set before the form loads. Tokens need
         /// single spaces and no leading or trailing space, since an empty token makes
         /// Convert.ToInt32 throw; frmReview trims the list it builds. If left empty, no question is
-        /// shown and intQuestionNumbers stays null.
+        /// shown and intQuestionNumbers stays null, so the answer and review handlers store nothing.
         /// </summary>
         public string ReviewQuestions
         {
@@ -158,7 +158,7 @@ namespace StudyGuide
         /// </summary>
         private void optAnswer1_CheckedChanged(object sender, EventArgs e)
         {
-            if (optAnswer1.Checked)
+            if (optAnswer1.Checked && intQuestionNumbers != null)
             {
                 clsQuestions.eq[intQuestionNumbers[QuestionID]].strUserChoice = "1";
             }
@@ -166,7 +166,7 @@ namespace StudyGuide
 
         private void optAnswer2_CheckedChanged(object sender, EventArgs e)
         {
-            if (optAnswer2.Checked)
+            if (optAnswer2.Checked && intQuestionNumbers != null)
             {
                 clsQuestions.eq[intQuestionNumbers[QuestionID]].strUserChoice = "2";
             }
@@ -174,7 +174,7 @@ namespace StudyGuide
 
         private void optAnswer3_CheckedChanged(object sender, EventArgs e)
         {
-            if (optAnswer3.Checked)
+            if (optAnswer3.Checked && intQuestionNumbers != null)
             {
                 clsQuestions.eq[intQuestionNumbers[QuestionID]].strUserChoice = "3";
             }
@@ -182,7 +182,7 @@ namespace StudyGuide
 
         private void optAnswer4_CheckedChanged(object sender, EventArgs e)
         {
-            if (optAnswer4.Checked)
+            if (optAnswer4.Checked && intQuestionNumbers != null)
             {
                 clsQuestions.eq[intQuestionNumbers[QuestionID]].strUserChoice = "4";
             }
@@ -253,6 +253,7 @@ namespace StudyGuide
                 returnValue += strLine;
                 strInput = returnValue;
             }
+            drawFont.Dispose();
             return strInput;
         }
 
@@ -280,7 +281,10 @@ namespace StudyGuide
 
         private void chkReview_CheckedChanged(object sender, EventArgs e)
         {
-            clsQuestions.eq[intQuestionNumbers[QuestionID]].blnMarkQuestion = chkReview.Checked;
+            if (intQuestionNumbers != null)
+            {
+                clsQuestions.eq[intQuestionNumbers[QuestionID]].blnMarkQuestion = chkReview.Checked;
+            }
         }
 
         private void btnEnd_Click(object sender, EventArgs e)

@@ -100,6 +100,19 @@ public class FormsTests : IDisposable
     }
 
     [Fact]
+    public void An_exam_of_no_questions_takes_a_click_on_an_answer_or_the_mark_and_ends()
+    {
+        frmQuestionReview frm = new frmQuestionReview { eqStruct = Exam(), ReviewQuestions = "" };
+        frm.Show();
+
+        Find<RadioButton>(frm, "optAnswer1").PerformClick();
+        Find<CheckBox>(frm, "chkReview").Checked = true;
+        Find<Button>(frm, "btnEnd").PerformClick();
+
+        Assert.Empty(Rows(OpenForm<frmReview>()));
+    }
+
+    [Fact]
     public void Review_lists_each_status_and_reviews_the_incomplete_question()
     {
         questions.Question[] eq = Exam("1", null, "3");
