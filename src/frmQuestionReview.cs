@@ -9,9 +9,9 @@ namespace StudyGuide
         private questions clsQuestions = new questions("");
         /// <summary>
         /// Position in intQuestionNumbers, from 0 to Length - 1. The question shown is
-        /// eq[intQuestionNumbers[QuestionID]], not eq[QuestionID].
+        /// eq[intQuestionNumbers[intCurrentQuestion]], not eq[intCurrentQuestion].
         /// </summary>
-        private int QuestionID;
+        private int intCurrentQuestion;
         private int[] intQuestionNumbers;
         /// <summary>
         /// While true, closing this form ends the whole application. Handing off to another form
@@ -32,7 +32,7 @@ namespace StudyGuide
             }
         }
 
-        private string m_strQusetionNumbers = String.Empty;
+        private string m_strQuestionNumbers = String.Empty;
 
         /// <summary>
         /// Space-separated zero-based indexes into eq, set before the form loads. Tokens need
@@ -44,7 +44,7 @@ namespace StudyGuide
         {
             set
             {
-                m_strQusetionNumbers = value;
+                m_strQuestionNumbers = value;
             }
         }
 
@@ -56,13 +56,13 @@ namespace StudyGuide
         private void frmQuestionReview_Load(object sender, EventArgs e)
         {
             CenterToParent();
-            if (m_strQusetionNumbers != String.Empty)
+            if (m_strQuestionNumbers != String.Empty)
             {
                 string[] arrQuestionNumbers;
                 int intQuestionCount;
                 int i;
 
-                arrQuestionNumbers = m_strQusetionNumbers.Split(' ');
+                arrQuestionNumbers = m_strQuestionNumbers.Split(' ');
                 intQuestionCount = arrQuestionNumbers.Length;
                 intQuestionNumbers = new int[intQuestionCount];
                 for (i = 0; i < intQuestionCount; i++)
@@ -71,17 +71,17 @@ namespace StudyGuide
                     // eq[4].
                     intQuestionNumbers[i] = Convert.ToInt32(arrQuestionNumbers[i]);
                 }
-                QuestionID = 0;
+                intCurrentQuestion = 0;
                 ShowQuestion();
             }
         }
 
         private void ShowQuestion()
         {
-            // Previous and Next change QuestionID without bounds checks, so these two lines keep
-            // it in range. With three questions, Next is disabled at QuestionID 2.
-            btnPrevious.Enabled = QuestionID > 0;
-            btnNext.Enabled = QuestionID < intQuestionNumbers.Length - 1;
+            // Previous and Next change intCurrentQuestion without bounds checks, so these two lines
+            // keep it in range. With three questions, Next is disabled at intCurrentQuestion 2.
+            btnPrevious.Enabled = intCurrentQuestion > 0;
+            btnNext.Enabled = intCurrentQuestion < intQuestionNumbers.Length - 1;
 
             optAnswer1.ForeColor = Color.Black;
             optAnswer2.ForeColor = Color.Black;
@@ -89,20 +89,20 @@ namespace StudyGuide
             optAnswer4.ForeColor = Color.Black;
 
             // Setting Checked raises chkReview_CheckedChanged, which writes the same value back.
-            // QuestionID must already point at the new question so that write lands there.
-            chkReview.Checked = clsQuestions.eq[intQuestionNumbers[QuestionID]].blnMarkQuestion;
+            // intCurrentQuestion must already point at the new question so that write lands there.
+            chkReview.Checked = clsQuestions.eq[intQuestionNumbers[intCurrentQuestion]].blnMarkQuestion;
 
             //This shows question number of total in progress
-            lblProgress.Text = "Question " + (QuestionID + 1).ToString() + " of " + intQuestionNumbers.Length.ToString();
+            lblProgress.Text = "Question " + (intCurrentQuestion + 1).ToString() + " of " + intQuestionNumbers.Length.ToString();
 
-            lblQuestion.Text = WrapText(clsQuestions.eq[intQuestionNumbers[QuestionID]].strQuestion, 460);
+            lblQuestion.Text = WrapText(clsQuestions.eq[intQuestionNumbers[intCurrentQuestion]].strQuestion, 460);
             // Any other type is shown as True/False and stored as choice "1" or "2".
-            if (clsQuestions.eq[intQuestionNumbers[QuestionID]].strType == "multiple_choice")
+            if (clsQuestions.eq[intQuestionNumbers[intCurrentQuestion]].strType == "multiple_choice")
             {
-                optAnswer1.Text = "a)  " + WrapText(clsQuestions.eq[intQuestionNumbers[QuestionID]].strAnswer1, 9.5, 430, true);
-                optAnswer2.Text = "b)  " + WrapText(clsQuestions.eq[intQuestionNumbers[QuestionID]].strAnswer2, 9.5, 430, true);
-                optAnswer3.Text = "c)  " + WrapText(clsQuestions.eq[intQuestionNumbers[QuestionID]].strAnswer3, 9.5, 430, true);
-                optAnswer4.Text = "d)  " + WrapText(clsQuestions.eq[intQuestionNumbers[QuestionID]].strAnswer4, 9.5, 430, true);
+                optAnswer1.Text = "a)  " + WrapText(clsQuestions.eq[intQuestionNumbers[intCurrentQuestion]].strAnswer1, 9.5, 430, true);
+                optAnswer2.Text = "b)  " + WrapText(clsQuestions.eq[intQuestionNumbers[intCurrentQuestion]].strAnswer2, 9.5, 430, true);
+                optAnswer3.Text = "c)  " + WrapText(clsQuestions.eq[intQuestionNumbers[intCurrentQuestion]].strAnswer3, 9.5, 430, true);
+                optAnswer4.Text = "d)  " + WrapText(clsQuestions.eq[intQuestionNumbers[intCurrentQuestion]].strAnswer4, 9.5, 430, true);
 
                 optAnswer3.Visible = true;
                 optAnswer4.Visible = true;
@@ -118,7 +118,7 @@ namespace StudyGuide
             // Checking one radio button unchecks the others in the same panel and raises their
             // CheckedChanged. Their handlers act only on the button being checked, so the stored
             // choice is not overwritten. The default branch leaves the stored choice as it was.
-            switch (clsQuestions.eq[intQuestionNumbers[QuestionID]].strUserChoice)
+            switch (clsQuestions.eq[intQuestionNumbers[intCurrentQuestion]].strUserChoice)
             {
                 case "1":
                     optAnswer1.Checked = true;
@@ -143,13 +143,13 @@ namespace StudyGuide
 
         private void btnPrevious_Click(object sender, EventArgs e)
         {
-            QuestionID--;
+            intCurrentQuestion--;
             ShowQuestion();
         }
 
         private void btnNext_Click(object sender, EventArgs e)
         {
-            QuestionID++;
+            intCurrentQuestion++;
             ShowQuestion();
         }
 
@@ -160,7 +160,7 @@ namespace StudyGuide
         {
             if (optAnswer1.Checked && intQuestionNumbers != null)
             {
-                clsQuestions.eq[intQuestionNumbers[QuestionID]].strUserChoice = "1";
+                clsQuestions.eq[intQuestionNumbers[intCurrentQuestion]].strUserChoice = "1";
             }
         }
 
@@ -168,7 +168,7 @@ namespace StudyGuide
         {
             if (optAnswer2.Checked && intQuestionNumbers != null)
             {
-                clsQuestions.eq[intQuestionNumbers[QuestionID]].strUserChoice = "2";
+                clsQuestions.eq[intQuestionNumbers[intCurrentQuestion]].strUserChoice = "2";
             }
         }
 
@@ -176,7 +176,7 @@ namespace StudyGuide
         {
             if (optAnswer3.Checked && intQuestionNumbers != null)
             {
-                clsQuestions.eq[intQuestionNumbers[QuestionID]].strUserChoice = "3";
+                clsQuestions.eq[intQuestionNumbers[intCurrentQuestion]].strUserChoice = "3";
             }
         }
 
@@ -184,7 +184,7 @@ namespace StudyGuide
         {
             if (optAnswer4.Checked && intQuestionNumbers != null)
             {
-                clsQuestions.eq[intQuestionNumbers[QuestionID]].strUserChoice = "4";
+                clsQuestions.eq[intQuestionNumbers[intCurrentQuestion]].strUserChoice = "4";
             }
         }
 
@@ -283,7 +283,7 @@ namespace StudyGuide
         {
             if (intQuestionNumbers != null)
             {
-                clsQuestions.eq[intQuestionNumbers[QuestionID]].blnMarkQuestion = chkReview.Checked;
+                clsQuestions.eq[intQuestionNumbers[intCurrentQuestion]].blnMarkQuestion = chkReview.Checked;
             }
         }
 
