@@ -224,7 +224,7 @@ namespace StudyGuide
             {
                 strInput = strInput.Replace("  ", " ");
             }
-            var drawFont = new Font("Microsoft Sans Serif", (float)dFontSize, FontStyle.Regular);
+            Font drawFont = new Font("Microsoft Sans Serif", (float)dFontSize, FontStyle.Regular);
 
             // Let the framework calculate the width of the text in the specific font.
             Size size = TextRenderer.MeasureText(strInput, drawFont);

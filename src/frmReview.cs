@@ -121,7 +121,7 @@ namespace StudyGuide
                 {
                     if (blnTemp)
                     {
-                        strQuestionNumbers = strQuestionNumbers + " " + i.ToString(); ;
+                        strQuestionNumbers = strQuestionNumbers + " " + i.ToString();
                     }
                 }
             }

@@ -75,7 +75,7 @@ namespace StudyGuide
 		{
 			//the arraylist is used because it will return a dynamic
 			//sized array unlike the more rigid Array
-			ArrayList RandomIntegers = new System.Collections.ArrayList();
+			ArrayList RandomIntegers = new ArrayList();
 			//Load the local array with values from 0 to the size of the pool
 			for (int cnt=0 ; cnt < PoolSize; cnt++) 
 			{
@@ -92,8 +92,7 @@ namespace StudyGuide
 				RandomPos = rnd.Next(0, RandomIntegers.Count);
 				RandomIntegers.RemoveAt(RandomPos);
 			}
-			int[] intReturn = (int[])RandomIntegers.ToArray(typeof(int));
-			return intReturn;
+			return (int[])RandomIntegers.ToArray(typeof(int));
 		}
 
 		/// <summary>
